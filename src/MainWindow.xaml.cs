@@ -55,7 +55,7 @@ namespace TreeListViewWpfApplication
 
         private TreeModel<Student> BuildTreeModels(Student GasConfig, List<Student> liststudent)
         {
-            TreeModel<Student> model = new TreeModel<Student>();
+            TreeModel<Student> model = new TreeModel<Student>() { Item = GasConfig };
             if (liststudent.Count > 0)
             {
                 foreach (Student GasConfig1 in liststudent)
