@@ -10,7 +10,7 @@ namespace TreeListViewModel.Tree
     private TreeRows _rows;
     private int _level;
 
-    public TreeNode(TreeRows rows, object tag, int level)
+    internal TreeNode(TreeRows rows, object tag, int level)
     {
       _rows = rows;
       _tag = tag;
