@@ -10,7 +10,7 @@ namespace TreeListViewWpfApplication
     /// </summary>
     public partial class MainWindow : Window
     {
-        private SubTreeModel<Student> _listGasConfig;
+        private SubTreeModel<Student> _studentTree;
         public MainWindow()
         {
             InitializeComponent();
@@ -20,13 +20,13 @@ namespace TreeListViewWpfApplication
         void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
             Reload();
-            treeList.Model = ListGasConfig;
+            treeList.Model = StudentTree;
         }
 
-        public SubTreeModel<Student> ListGasConfig
+        public SubTreeModel<Student> StudentTree
         {
-            get { return _listGasConfig; }
-            set { _listGasConfig = value; }
+            get { return _studentTree; }
+            set { _studentTree = value; }
         }
 
         private void Reload()
@@ -42,25 +42,24 @@ namespace TreeListViewWpfApplication
                 new Student() { Name = "The last one", Age = -1, Love = "待定", Childs = null } } });
             
 
-            List<Student> rows = liststudent;
             List<TreeModel<Student>> trees = new List<TreeModel<Student>>();
 
-            foreach (Student GasConfig in rows)
+            foreach (Student group in liststudent)
             {
-                if (GasConfig.Childs != null)
-                    trees.Add(BuildTreeModels(GasConfig, GasConfig.Childs));
+                if (group.Childs != null)
+                    trees.Add(BuildTreeModels(group, group.Childs));
             }
-            ListGasConfig = new SubTreeModel<Student>(trees); 
+            StudentTree = new SubTreeModel<Student>(trees); 
         }
 
-        private TreeModel<Student> BuildTreeModels(Student GasConfig, List<Student> liststudent)
+        private TreeModel<Student> BuildTreeModels(Student group, List<Student> liststudent)
         {
-            TreeModel<Student> model = new TreeModel<Student>() { Item = GasConfig };
+            TreeModel<Student> model = new TreeModel<Student>() { Item = group };
             if (liststudent.Count > 0)
             {
-                foreach (Student GasConfig1 in liststudent)
+                foreach (Student student in liststudent)
                 {
-                    model.Childs.Add(new TreeModel<Student>() { Item = GasConfig1});
+                    model.Childs.Add(new TreeModel<Student>() { Item = student});
                 }
             }
             return model;
