@@ -24,5 +24,5 @@ namespace TreeListViewWpfApplication
           throw new NotSupportedException();
       }
 
- };
+ }
 }
